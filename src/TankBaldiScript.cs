@@ -1,10 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.AI;
-using TMPro;
-using UnityEngine.UI;
 
 public class TankBaldiScript : MonoBehaviour
 {

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class PlayerScript : MonoBehaviour
+{
+    public float walkSpeed;
+    public float runSpeed;
+}
